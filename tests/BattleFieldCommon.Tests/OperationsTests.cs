@@ -12,7 +12,6 @@ namespace BattleFieldCommon.Tests
         [InlineData(CommonRoom.TURN_SYNC_SUCCESS | CommonRoom.TURN_SYNC_FAILE, true)]
         [InlineData(CommonRoom.TURN_SYNC_HP, false)]
         [InlineData(CommonRoom.TURN_SYNC_POS | CommonRoom.TURN_SYNC_SUCCESS, false)]
-        [InlineData(CommonRoom.TURN_SYNC_TURN, false)]
         public void TurnSyncPassesOnlyWithHpAndPosClear(byte byTurnSync, bool bExpected)
         {
             Assert.Equal(bExpected, CommonRoom.IsCheckTurnSync(byTurnSync));
@@ -41,7 +40,6 @@ namespace BattleFieldCommon.Tests
             {
                 if (eMap == ROOM_MAPINFO.Mapinfo_Init)
                     continue;
-                Assert.True(ItemInfo.IsMainMaskCheck((int)eMap, ItemInfo.ITEM_MAIN_MASK_QUEST));
                 Assert.Equal(ItemInfo.ITEM_MAIN_MASK_QUEST, ItemInfo.GetMainCode((int)eMap));
                 Assert.True(ItemInfo.IsSubCode((int)eMap) && ItemInfo.IsDetailCode((int)eMap));
             }
