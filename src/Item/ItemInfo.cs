@@ -6,28 +6,28 @@ namespace BattleFieldCommon.Item
         /// Bit 31 is left out of every mask so packed codes stay positive ints; main uses bits
         /// 24-30, sub bits 16-23, detail bits 0-15.
         /// </summary>
-        public const int ITEM_MAIN_SUB_MASK = unchecked((int)0x7fff_0000);
-        public const int ITEM_MAIN_MASK = unchecked((int)0x7f00_0000);
-        public const int ITEM_SUB_MASK = unchecked((int)0x00ff_0000);
-        public const int ITEM_DETAIL_MASK = unchecked((int)0x0000_ffff);
-        public const int ITEM_HI_DETAIL_MASK = unchecked((int)0x0000_ff00);
-        public const int ITEM_LO_DETAIL_MASK = unchecked((int)0x0000_00ff);
-        public const int ITEM_ALL_MASK = unchecked((int)0x7fff_ffff);
+        public const int ITEM_MAIN_SUB_MASK = 0x7fff_0000;
+        public const int ITEM_MAIN_MASK = 0x7f00_0000;
+        public const int ITEM_SUB_MASK = 0x00ff_0000;
+        public const int ITEM_DETAIL_MASK = 0x0000_ffff;
+        public const int ITEM_HI_DETAIL_MASK = 0x0000_ff00;
+        public const int ITEM_LO_DETAIL_MASK = 0x0000_00ff;
+        public const int ITEM_ALL_MASK = 0x7fff_ffff;
 
         /// <summary>
         /// Main categories are shifted into the top byte, e.g. 0x0b010002 reads as main 0x0b, sub
         /// 0x01, detail 0x0002.
         /// </summary>
-        public const int ITEM_MAIN_MASK_HERO = unchecked((int)0x03000000);
-        public const int ITEM_MAIN_MASK_SKIN = unchecked((int)0x04000000);
-        public const int ITEM_MAIN_MASK_INSIGNIA = unchecked((int)0x05000000);
-        public const int ITEM_MAIN_MASK_SPELLSCROLL = unchecked((int)0x06000000);
-        public const int ITEM_MAIN_MASK_MINION = unchecked((int)0x08000000);
-        public const int ITEM_MAIN_MASK_MONSTER = unchecked((int)0x09000000);
-        public const int ITEM_MAIN_MASK_CHALLENGE = unchecked((int)0x0a000000);
-        public const int ITEM_MAIN_MASK_QUEST = unchecked((int)0x0b000000);
-        public const int ITEM_MAIN_MASK_SKILL = unchecked((int)0x0c000000);
-        public const int ITEM_MAIN_MASK_BUFF = unchecked((int)0x0d000000);
+        public const int ITEM_MAIN_MASK_HERO = 0x03000000;
+        public const int ITEM_MAIN_MASK_SKIN = 0x04000000;
+        public const int ITEM_MAIN_MASK_INSIGNIA = 0x05000000;
+        public const int ITEM_MAIN_MASK_SPELLSCROLL = 0x06000000;
+        public const int ITEM_MAIN_MASK_MINION = 0x08000000;
+        public const int ITEM_MAIN_MASK_MONSTER = 0x09000000;
+        public const int ITEM_MAIN_MASK_CHALLENGE = 0x0a000000;
+        public const int ITEM_MAIN_MASK_QUEST = 0x0b000000;
+        public const int ITEM_MAIN_MASK_SKILL = 0x0c000000;
+        public const int ITEM_MAIN_MASK_BUFF = 0x0d000000;
 
 
         /// <summary>
