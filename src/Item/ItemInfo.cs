@@ -159,7 +159,7 @@ namespace BattleFieldCommon.Item
             if (!IsMainCode(nMainMask))
                 return false;
 
-            return (nMainMask & nSourceValue) == nMainMask ? true : false;
+            return (nMainMask & nSourceValue) == nMainMask;
         }
 
 
